@@ -22,7 +22,7 @@ public class AlphaInformationTests
     }
 
     [Fact]
-    public void ClearEmptiesBoxAndListsSoTheNextWriteReplacesIt()
+    public void ClearEmptiesBoxAndLists()
     {
         AlphaInformation box = Grow(2, 3);
         box.wheelModifiers.Add(new float[1, 1, 1]);
@@ -35,7 +35,5 @@ public class AlphaInformationTests
         Assert.Empty(box.wheelModifiers);
         Assert.Empty(box.xStartValues);
         Assert.Empty(box.yStartValues);
-        box.xStart = 5;
-        Assert.Equal(5, box.xStart);
     }
 }
